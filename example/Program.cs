@@ -14,7 +14,7 @@ string line;
 while ((line = Console.ReadLine ()) != null) {
 	if (line == "load")
 		load ();
-	MonoBehaviour.Frame (Enum.TryParse (line, out KeyCode key) ? key : null);
+	MonoBehaviour.Frame (Enum.IsDefined (typeof (KeyCode), line) ? Enum.Parse<KeyCode> (line) : null);
 	if (line is "ShowAD" or "ShowChangeSceneAD" or "showVideo" or "exit")
 		typeof (myAdController).GetMethod (line).Invoke (myAdController._AdController, null);
 	Console.WriteLine ($"fankui shown: {popup.gameObject.activeSelf}, coins: {PlayerPrefs.GetInt ("Coins")}");
