@@ -23,7 +23,9 @@ public class myAdController : MonoBehaviour
 	void Start ()
 	{
 		
+#if UNITY_EDITOR
 		PlayerPrefs.DeleteAll ();
+#endif
 
 
 	}
@@ -33,9 +35,11 @@ public class myAdController : MonoBehaviour
 		if (Input.GetKeyDown (KeyCode.Escape)) {
 			exit ();
 		}
+#if UNITY_EDITOR
 		if (Input.GetKeyDown (KeyCode.D)) {
 			PlayerPrefs.DeleteAll ();
 		}
+#endif
 	}
 
 
